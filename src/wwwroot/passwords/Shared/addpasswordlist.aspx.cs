@@ -7,7 +7,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Telerik.Web.UI;
-using SecretServer;
+
 
 public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, IRequiresSessionState
 {
