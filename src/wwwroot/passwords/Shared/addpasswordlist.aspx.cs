@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Telerik.Web.UI;
 
-
 public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, IRequiresSessionState
 {
 	protected virtual TextBox RadioField2Values
