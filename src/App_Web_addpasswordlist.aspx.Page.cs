@@ -23,6 +23,12 @@ namespace ASP {
         // Mono's System.Web has no Control.ValidateRequestMode (set by FrameworkInitialize); web.config turns request validation off.
         public new System.Web.UI.ValidateRequestMode ValidateRequestMode { get; set; }
         
+        // Mono's WriteUTF8ResourceString writes nothing: the one resource string the page writes (in __RenderRadCodeBlock1,
+        // between two NoApprovers ids in MultipleApproversClicked), in plain text.
+        private new void WriteUTF8ResourceString(System.Web.UI.HtmlTextWriter output, int offset, int size, bool fAsciiOnly) {
+            output.Write("\");\r\n            combo = $find(\"");
+        }
+        
         // Called by the builders in two forms: (control, null, start, length, isLiteral) and (new object[] { ... })
         private void @__PageInspector_SetTraceData(params object[] traceData) {
         }
