@@ -103,6 +103,8 @@ public sealed class Browser
     {
         this.site = site;
         client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { Timeout = TimeSpan.FromSeconds(120) };
+        // A scripting browser's: ASP.NET then renders the validators and their outcome (isvalid) for the client.
+        client.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64; rv:120.0) Gecko/20100101 Firefox/120.0");
     }
 
     public string Location => Response.Headers.Location?.OriginalString;
@@ -130,20 +132,22 @@ public sealed class Browser
     }
 
     // The values the form would post: enabled inputs (checked boxes only), selects' chosen options, textareas.
-    public Dictionary<string, string> Fields()
+    public Dictionary<string, string> Fields() => Read(false);
+
+    Dictionary<string, string> Read(bool withDisabled)
     {
         var fields = new Dictionary<string, string>();
         foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
         {
             string type = Attr(m.Value, "type") ?? "text", name = Attr(m.Value, "name");
-            if (name == null || Attr(m.Value, "disabled") != null || type == "submit" || type == "button") continue;
+            if (name == null || (!withDisabled && Attr(m.Value, "disabled") != null) || type == "submit" || type == "button") continue;
             if ((type == "checkbox" || type == "radio") && Attr(m.Value, "checked") == null) continue;
             fields[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? (type == "checkbox" ? "on" : ""));
         }
         foreach (Match m in Regex.Matches(Html, "<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
         {
-            string name = Attr(m.Groups[1].Value, "name");
-            if (name == null || Attr(m.Groups[1].Value, "disabled") != null) continue;
+            string name = Attr(m.Groups[1].Value + ">", "name");
+            if (name == null || (!withDisabled && Attr(m.Groups[1].Value + ">", "disabled") != null)) continue;
             var options = Regex.Matches(m.Groups[2].Value, "<option[^>]*>");
             Match chosen = null;
             foreach (Match o in options) if (chosen == null && Attr(o.Value, "selected") != null) chosen = o;
@@ -151,7 +155,7 @@ public sealed class Browser
             if (chosen != null) fields[name] = WebUtility.HtmlDecode(Attr(chosen.Value, "value") ?? "");
         }
         foreach (Match m in Regex.Matches(Html, "<textarea([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
-            if (Attr(m.Groups[1].Value, "name") is string name) fields[name] = WebUtility.HtmlDecode(m.Groups[2].Value.TrimStart('\r', '\n'));
+            if (Attr(m.Groups[1].Value + ">", "name") is string name) fields[name] = WebUtility.HtmlDecode(m.Groups[2].Value.TrimStart('\r', '\n'));
         return fields;
     }
 
@@ -177,7 +181,8 @@ public sealed class Browser
         return texts;
     }
 
-    public string Value(string id) => Fields().TryGetValue(Attr(Tag(id), "name") ?? id, out var v) ? v : null;
+    // What the control shows, enabled or not.
+    public string Value(string id) => Read(true).TryGetValue(Attr(Tag(id), "name") ?? id, out var v) ? v : null;
 
     static string Attr(string tag, string name)
     {
