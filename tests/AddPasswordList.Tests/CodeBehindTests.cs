@@ -64,9 +64,10 @@ public class CodeBehindTests
     [Fact]
     public void LinkingLocksTheSettingsAndUnlinkingUnlocksThem()
     {
+        site.Sql("UPDATE SystemSettings SET AutoSelectLinkTemplate = 'True';");
         var page = new Browser(site).Open("private=false&NodeID=0");
         page.PostBack("CopyTemplate", new Dictionary<string, string> { ["CopyTemplate"] = "7" });
-        page.PostBack("LinkToTemplate", new Dictionary<string, string> { ["LinkToTemplate"] = "on" });
+        Assert.True(page.Checked("LinkToTemplate"));
         Assert.True(page.Disabled("PasswordStrengthComboBox"));
         Assert.True(page.Disabled("NotesCheckBox"));
 
@@ -74,6 +75,9 @@ public class CodeBehindTests
         Assert.False(page.Disabled("PasswordStrengthComboBox"));
         Assert.False(page.Disabled("NotesCheckBox"));
         Assert.Equal("2", page.Value("PasswordStrengthComboBox"));
+
+        page.PostBack("LinkToTemplate", new Dictionary<string, string> { ["LinkToTemplate"] = "on" });
+        Assert.True(page.Disabled("PasswordStrengthComboBox"));
     }
 
     [Fact]
