@@ -19,7 +19,7 @@ namespace Passwordstate
                 ".BaseColor { color: #1b5e8c; font-weight: bold; } .title { font-size: 16px; font-weight: bold; } " +
                 ".mainPanel { padding: 8px; } .mystyle td { padding: 3px; } .multiPage { border: 1px solid #ccc; padding: 8px; } " +
                 ".alternateRow { background: #f3f6f9; } .GenField { cursor: pointer; text-decoration: underline dotted; } " +
-                ".stLink2 { color: #1b5e8c; cursor: pointer; } .stLink2_Disabled { color: #999; cursor: default; }" +
+                ".stLink2 { color: #1b5e8c; cursor: pointer; } .stLink2_Disabled { color: #999; cursor: default; } .rtsLink { margin-right: 12px; } .rtsSelected { font-weight: bold; }" +
                 "</style>";
         }
 
