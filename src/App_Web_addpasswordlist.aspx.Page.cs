@@ -29,6 +29,12 @@ namespace ASP {
             output.Write("\");\r\n            combo = $find(\"");
         }
         
+        // Mono's HtmlTextWriter indents a multi-line TextBox's text (APIAllowedIPRanges) with tabs, which a browser posts back as
+        // part of it: the page is written without indentation.
+        protected override System.Web.UI.HtmlTextWriter CreateHtmlTextWriter(System.IO.TextWriter tw) {
+            return new System.Web.UI.HtmlTextWriter(tw, string.Empty);
+        }
+        
         // Called by the builders in two forms: (control, null, start, length, isLiteral) and (new object[] { ... })
         private void @__PageInspector_SetTraceData(params object[] traceData) {
         }

@@ -11,6 +11,10 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
     {
         base.OnInit(e);
         DisableWizard.CheckedChanged += DisableWizard_CheckedChanged;
+        SaveButton.Click += SaveButton_Click;
+        SaveAddButton.Click += SaveAddButton_Click;
+        CancelButton.Click += CancelButton_Click;
+        GenerateNewKeyButton.Click += GenerateNewKeyButton_Click;
     }
 
     public void PopulateImageComboBox(string imageFileName)
@@ -74,13 +78,11 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
         {
             foreach (DataColumn dc in dt.Columns)
             {
-                string id = dc.ColumnName == "ImageFileName" ? "ImageComboBox" : dc.ColumnName == "PasswordStrengthPolicyID" ? "PasswordStrengthComboBox"
-                    : dc.ColumnName == "PasswordGeneratorID" ? "PasswordGeneratorComboBox" : dc.ColumnName == "Guide" ? "RadEditor1" : dc.ColumnName;
-                Control control = FindControl(id);
+                Control control = SettingControl(dc.ColumnName);
                 bool inCustomizeFields = false;
                 for (Control parent = control; parent != null; parent = parent.Parent)
                     inCustomizeFields |= parent.ID == "CustomizeFieldsPage";
-                if (control == null || inCustomizeFields != customizeFields || Array.IndexOf(new[] { "PasswordList", "Description", "PrivatePasswordList", "APIKey" }, id) >= 0)
+                if (control == null || inCustomizeFields != customizeFields || Array.IndexOf(new[] { "PasswordList", "Description", "PrivatePasswordList", "APIKey" }, dc.ColumnName) >= 0)
                     continue;
                 object value = dr[dc];
                 switch (control)
@@ -92,6 +94,13 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
                 }
             }
         }
+    }
+
+    // The control a setting column stands for: each is named as its control, but for these four.
+    private Control SettingControl(string column)
+    {
+        return FindControl(column == "ImageFileName" ? "ImageComboBox" : column == "PasswordStrengthPolicyID" ? "PasswordStrengthComboBox"
+            : column == "PasswordGeneratorID" ? "PasswordGeneratorComboBox" : column == "Guide" ? "RadEditor1" : column);
     }
 
     // The generic fields' labels show their names, and each shows the settings of its type (3 Password, 4 Select List, 5 Radio Buttons).

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace Passwordstate
 {
@@ -51,6 +53,27 @@ namespace Passwordstate
         public static DataTable QueryPasswordList(string passwordListID)
         {
             return Database.Query("SELECT * FROM PasswordLists WHERE PasswordListID = @p0", passwordListID);
+        }
+
+        // Stores a new password list, its settings given by column name, and returns its id.
+        public static long AddPasswordList(IDictionary<string, object> settings)
+        {
+            List<string> columns = new List<string>(settings.Keys);
+            string sql = "INSERT INTO PasswordLists (" + string.Join(", ", columns) + ") VALUES (" +
+                string.Join(", ", columns.Select((column, i) => "@p" + i)) + "); SELECT last_insert_rowid()";
+            return Convert.ToInt64(Database.Query(sql, settings.Values.ToArray()).Rows[0][0]);
+        }
+
+        public static void AddPasswordListPermission(long passwordListID, object userID, string permissions)
+        {
+            Database.Query("INSERT INTO PasswordListPermissions VALUES (@p0, @p1, @p2)", passwordListID, userID, permissions);
+        }
+
+        // Gives a new password list the permissions of a folder or password list, or of a template (fromTemplate).
+        public static void CopyPasswordListPermissions(long passwordListID, string fromID, bool fromTemplate)
+        {
+            Database.Query("INSERT INTO PasswordListPermissions SELECT @p0, UserID, Permissions FROM " +
+                (fromTemplate ? "PasswordListTemplatePermissions WHERE PasswordListTemplateID" : "PasswordListPermissions WHERE PasswordListID") + " = @p1", passwordListID, fromID);
         }
     }
 }
