@@ -33,7 +33,8 @@ public sealed class Site : IDisposable
         using var client = new HttpClient { Timeout = TimeSpan.FromSeconds(120) };
         for (var until = DateTime.Now.AddSeconds(120); ; Thread.Sleep(500))
         {
-            try { client.GetAsync(BaseUrl + "/").Wait(); break; }
+            // nginx answers 502 until Mono's FastCGI server listens
+            try { if (client.GetAsync(BaseUrl + "/").Result.StatusCode != HttpStatusCode.BadGateway || DateTime.Now > until) break; }
             catch (AggregateException) when (DateTime.Now < until) { }
         }
     }
