@@ -54,6 +54,17 @@ public class OpenFormTests
         Assert.DoesNotContain("My Personal Generator Options", page.Options("PasswordGeneratorComboBox"));
     }
 
+    [Fact]
+    public void TemplatesAreThoseTheUserMayUseUnlessAllAreShown()
+    {
+        AddTemplateAndList();
+        site.Sql("INSERT INTO PasswordListTemplates (PasswordListTemplateID, PasswordList) VALUES (8, 'Other Team Template');");
+        Assert.DoesNotContain("Other Team Template", new Browser(site).Open("private=false&NodeID=0").Options("CopyTemplate"));
+
+        site.Sql("UPDATE SystemSettings SET ShowAllTemplates = 'True';");
+        Assert.Contains("Other Team Template", new Browser(site).Open("private=false&NodeID=0").Options("CopyTemplate"));
+    }
+
     [Theory]
     [InlineData("UPDATE SystemSettings SET NestedPasswordLists = 'False';", "private=false&NodeID=6", "/help/nonfolder.aspx")]
     [InlineData("UPDATE PasswordListPermissions SET Permissions = 'G' WHERE PasswordListID = 5;", "private=false&NodeID=5", "/error/parentfolderpermissions.aspx?Permissions=Guest")]
