@@ -10,7 +10,6 @@ namespace Telerik.Web.UI {
 public class RadTab : WebControl {
     public string Text { get; set; }
     public string PageViewID { get; set; }
-    public bool Selected { get; set; }
 }
 
 public class RadTabCollection : IEnumerable<RadTab> {
@@ -32,15 +31,13 @@ public class RadTabStrip : RadWebControl {
     protected override HtmlTextWriterTag TagKey { get { return HtmlTextWriterTag.Div; } }
 
     protected override void RenderContents(HtmlTextWriter writer) {
-        var mp = string.IsNullOrEmpty(MultiPageID) ? null : NamingContainer.FindControl(MultiPageID) as RadMultiPage;
-        var views = mp == null ? new List<RadPageView>() : mp.PageViews;
+        var mp = (RadMultiPage)NamingContainer.FindControl(MultiPageID);
+        var views = mp.PageViews;
         for (int i = 0; i < tabs.Count; i++) {
             var tab = tabs[i];
             if (!tab.Visible) continue;
-            var view = string.IsNullOrEmpty(tab.PageViewID) ? (i < views.Count ? views[i] : null)
-                : NamingContainer.FindControl(tab.PageViewID) as RadPageView;
-            bool selected = mp != null ? view != null && views.IndexOf(view) == mp.SelectedIndex
-                : tab.Selected || i == SelectedIndex;
+            var view = NamingContainer.FindControl(tab.PageViewID) as RadPageView;
+            bool selected = view != null && views.IndexOf(view) == mp.SelectedIndex;
             writer.AddAttribute(HtmlTextWriterAttribute.Href, "#");
             writer.AddAttribute(HtmlTextWriterAttribute.Class, selected ? "rtsLink rtsSelected" : "rtsLink");
             if (view != null) writer.AddAttribute("data-pv", view.ClientID);
