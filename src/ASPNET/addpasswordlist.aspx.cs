@@ -707,7 +707,7 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
                         {
                             DisableWizardDiv.Visible = false;
                         }
-                        else if ((Convert.ToString(Session["DefaultPasswordListTemplate"]) != "0" || Convert.ToString(Session["DefaultPasswordListTemplatePermissions"]) != "0"))
+                        else if (((Convert.ToString(Session["DefaultPasswordListTemplate"]) != "0" && Convert.ToString(Session["DefaultPasswordListTemplate"]) != "") || (Convert.ToString(Session["DefaultPasswordListTemplatePermissions"]) != "0" && Convert.ToString(Session["DefaultPasswordListTemplatePermissions"]) != "")))
                         {
                             DisableWizardDiv.Visible = false;
                         }

@@ -47,8 +47,6 @@ namespace Passwordstate
                 policy[28] = dr["LinkPrivateToTemplate"].ToString();
             }
             session["UserAccountPolicyValues"] = string.Join("¿", policy);
-            session["DefaultPasswordListTemplate"] = "0";
-            session["DefaultPasswordListTemplatePermissions"] = "0";
             session["PasswordListID"] = "0";
         }
     }
