@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -17,7 +15,7 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
 {
     public void EnableDisableResetExpiryOptions()
     {
-        if ((bool)(PasswordResetEnabled.Checked == Conversions.ToBoolean("True")))
+        if (PasswordResetEnabled.Checked)
         {
             SetExpiryDateOption.Enabled = false;
             SetExpiryDate.Enabled = false;
@@ -50,20 +48,14 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
         }
 
         string strJavascript = "displayPopupMessage('Setting Successfully Saved...');";
-        ScriptManager.RegisterStartupScript(this, GetType(), "SettingSaved", strJavascript.ToString(), true);
+        ScriptManager.RegisterStartupScript(this, GetType(), "SettingSaved", strJavascript, true);
     }
     public void QuerySites()
     {
-        int intCounter;
-        DataTable dtSiteLocations;
-        DataRow drSiteLocations;
-        var argsiteLocationID = new string[] { "" };
-        dtSiteLocations = Passwordstate.SiteLocation.QuerySiteLocations(argsiteLocationID);
-        intCounter = 0;
-        foreach (DataRow drSiteLocations_loopVariable in dtSiteLocations.Rows)
+        DataTable dtSiteLocations = Passwordstate.SiteLocation.QuerySiteLocations(new string[] { "" });
+        foreach (DataRow drSiteLocations in dtSiteLocations.Rows)
         {
-            drSiteLocations = drSiteLocations_loopVariable;
-            if (Operators.ConditionalCompareObjectEqual(Session["ParentSiteID"], drSiteLocations["SiteID"].ToString(), false))
+            if (Convert.ToString(Session["ParentSiteID"]) == drSiteLocations["SiteID"].ToString())
             {
                 SiteLocation.Text = HttpUtility.HtmlEncode(drSiteLocations["SiteLocation"].ToString());
                 Session["SiteLocation"] = drSiteLocations["SiteLocation"].ToString();
@@ -74,7 +66,7 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
     }
     public void DisabledControls()
     {
-        if (Operators.ConditionalCompareObjectEqual(Session["AllowImageChangeLinkingTemplate"], false, false))
+        if (Convert.ToBoolean(Session["AllowImageChangeLinkingTemplate"]) == false)
             ImageComboBox.Enabled = false;
         PasswordStrengthComboBox.Enabled = false;
         PasswordGeneratorComboBox.Enabled = false;
@@ -393,12 +385,10 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
     }
     public void QueryPasswordStrengthPolicies()
     {
-        var dataTable = new DataTable();
-        var argpolicyID = new string[] { "" };
-        dataTable = Passwordstate.PasswordStrengthPolicy.QueryPasswordStrengthPolicy(argpolicyID);
+        DataTable dataTable = Passwordstate.PasswordStrengthPolicy.QueryPasswordStrengthPolicy(new string[] { "" });
         if (dataTable.Rows.Count == 0)
         {
-            HttpContext.Current.Session["FunctionCall"] = "Page = " + Page.Request.Url.AbsolutePath + ", Method = " + MethodBase.GetCurrentMethod().Name.ToString();
+            HttpContext.Current.Session["FunctionCall"] = "Page = " + Page.Request.Url.AbsolutePath + ", Method = " + MethodBase.GetCurrentMethod().Name;
             Response.Redirect("/error/recordnotfound.aspx", false);
         }
         else
@@ -416,19 +406,17 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
             FillRadComboBox(GenField10PasswordStrengthPolicy, dataTable, "PolicyName", "PasswordStrengthPolicyID", "PolicyDescription");
         }
 
-        var defaultPolicyItem = PasswordStrengthComboBox.Items.FindItemByValue(Conversions.ToString(1));
+        var defaultPolicyItem = PasswordStrengthComboBox.Items.FindItemByValue("1");
         if (defaultPolicyItem != null)
             defaultPolicyItem.Selected = true;
         dataTable.Dispose();
     }
     public void QueryPasswordGenerators()
     {
-        var dataTable = new DataTable();
-        var argpasswordGeneratorID = new string[] { "" };
-        dataTable = Passwordstate.PasswordGenerator.QueryPasswordGenerators(argpasswordGeneratorID);
+        DataTable dataTable = Passwordstate.PasswordGenerator.QueryPasswordGenerators(new string[] { "" });
         if (dataTable.Rows.Count == 0)
         {
-            HttpContext.Current.Session["FunctionCall"] = "Page = " + Page.Request.Url.AbsolutePath + ", Method = " + MethodBase.GetCurrentMethod().Name.ToString();
+            HttpContext.Current.Session["FunctionCall"] = "Page = " + Page.Request.Url.AbsolutePath + ", Method = " + MethodBase.GetCurrentMethod().Name;
             Response.Redirect("/error/recordnotfound.aspx", false);
         }
         else
@@ -449,33 +437,32 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
         dataTable.Dispose();
     }
 
-    private void FillRadComboBox(RadComboBox radComboBox, DataTable dataTable, string myText, string myValue, string myToolTip)
+    private void FillRadComboBox(RadComboBox radComboBox, DataTable dataTable, string textColumn, string valueColumn, string toolTipColumn)
     {
-        int intCounter;
         if (radComboBox.ID == "PasswordGeneratorComboBox" | radComboBox.ID == "GenField1PasswordGenerator" | radComboBox.ID == "GenField2PasswordGenerator" | radComboBox.ID == "GenField3PasswordGenerator" | radComboBox.ID == "GenField4PasswordGenerator" | radComboBox.ID == "GenField4PasswordGenerator" | radComboBox.ID == "GenField5PasswordGenerator" | radComboBox.ID == "GenField6PasswordGenerator" | radComboBox.ID == "GenField7PasswordGenerator" | radComboBox.ID == "GenField8PasswordGenerator" | radComboBox.ID == "GenField9PasswordGenerator" | radComboBox.ID == "GenField10PasswordGenerator")
         {
-            if (Operators.ConditionalCompareObjectEqual(Session["PreventPersonalGenerator"], "False", false))
+            if (Convert.ToString(Session["PreventPersonalGenerator"]) == "False")
             {
-                var radComboBoxPasswordGenerator = new RadComboBoxItem();
-                radComboBoxPasswordGenerator.Text = "My Personal Generator Options";
-                radComboBoxPasswordGenerator.Value = "0";
-                radComboBoxPasswordGenerator.ToolTip = "Allow the user to use their own Password Generator options for this Password List";
+                var personalGeneratorItem = new RadComboBoxItem();
+                personalGeneratorItem.Text = "My Personal Generator Options";
+                personalGeneratorItem.Value = "0";
+                personalGeneratorItem.ToolTip = "Allow the user to use their own Password Generator options for this Password List";
 
-                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(Session["PreventGeneratorChange"], "True", false), Operators.CompareObjectNotEqual(Session["DefaultPasswordGenerator"], "0", false))))
+                if (Convert.ToString(Session["PreventGeneratorChange"]) == "True" && Convert.ToString(Session["DefaultPasswordGenerator"]) != "0")
                 {
-                    radComboBoxPasswordGenerator.Enabled = false;
-                    radComboBoxPasswordGenerator.ToolTip = "Your Passwordstate Security Administrator(s) have disabled the use of this Password Generator Policy";
+                    personalGeneratorItem.Enabled = false;
+                    personalGeneratorItem.ToolTip = "Your Passwordstate Security Administrator(s) have disabled the use of this Password Generator Policy";
                 }
 
-                radComboBox.Items.Add(radComboBoxPasswordGenerator);
+                radComboBox.Items.Add(personalGeneratorItem);
             }
         }
 
-        for (intCounter = 0; intCounter < dataTable.Rows.Count; intCounter++)
+        for (int intCounter = 0; intCounter < dataTable.Rows.Count; intCounter++)
         {
-            var radComboBoxItems = new RadComboBoxItem(dataTable.Rows[intCounter][myText].ToString(), Conversions.ToString(dataTable.Rows[intCounter][myValue]));
-            radComboBoxItems.ToolTip = Conversions.ToString(dataTable.Rows[intCounter][myToolTip]);
-            radComboBox.Items.Add(radComboBoxItems);
+            var radComboBoxItem = new RadComboBoxItem(dataTable.Rows[intCounter][textColumn].ToString(), dataTable.Rows[intCounter][valueColumn].ToString());
+            radComboBoxItem.ToolTip = dataTable.Rows[intCounter][toolTipColumn].ToString();
+            radComboBox.Items.Add(radComboBoxItem);
         }
     }
 }
