@@ -59,8 +59,8 @@ public partial class passwords_shared_addpasswordlist_aspx : global::passwords_S
         @__ctrl.EnableResize = false;
         @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
         @__ctrl.StripFormattingOnPaste = Telerik.Web.UI.EditorStripFormattingOptions.AllExceptNewLines;
-        @__ctrl.EditModes = ((Telerik.Web.UI.EditModes)(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(System.Enum.ToObject(typeof(Telerik.Web.UI.EditModes), 5))));
-        @__ctrl.ContentFilters = ((Telerik.Web.UI.EditorFilters)(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(System.Enum.ToObject(typeof(Telerik.Web.UI.EditorFilters), 98947))));
+        @__ctrl.EditModes = ((Telerik.Web.UI.EditModes)(5));
+        @__ctrl.ContentFilters = ((Telerik.Web.UI.EditorFilters)(98947));
         this.@__BuildControl__control742(@__ctrl.CssFiles);
 
         this.__PageInspector_SetTraceData(new object[] {@__ctrl,null,173020,725,false});
