@@ -62,12 +62,12 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
             EnableDisableResetExpiryOptions();
 
             string strPermissions = "";
-            object oPassAdmin = Session["NewPasswordListPermissions"];
-            if (Equals(oPassAdmin, "V"))
+            object oNewPasswordListPermissions = Session["NewPasswordListPermissions"];
+            if (Equals(oNewPasswordListPermissions, "V"))
                 strPermissions = "View";
-            else if (Equals(oPassAdmin, "M"))
+            else if (Equals(oNewPasswordListPermissions, "M"))
                 strPermissions = "Modify";
-            else if (Equals(oPassAdmin, "A"))
+            else if (Equals(oNewPasswordListPermissions, "A"))
                 strPermissions = "Administrator";
 
             Populate_PasswordList_Combos();
@@ -679,10 +679,10 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
                 }
 
                 string[] arrCreatePLVals = Session["CreatePLParentAccess"].ToString().Split(':');
-                string Enabled         = arrCreatePLVals[0];
+                string strViewEnabled   = arrCreatePLVals[0];
                 string strModifyEnabled = arrCreatePLVals[1];
 
-                if ( (strFolderRights == "V" & Enabled == "False") ) 
+                if ( (strFolderRights == "V" & strViewEnabled == "False") ) 
                 {
                     strPermissionsRequired = "View";
                     Response.Redirect("/error/parentfolderpermissions.aspx?Permissions=" + strPermissionsRequired);
@@ -703,7 +703,7 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
                 {
                     if (Request.QueryString["private"] == "false")
                     {
-                        if ( ucbEnforceDefaultPasswordListTemplate == Convert.ToBoolean("True") | ucbEnforcePasswordListPermissionSettings == Convert.ToBoolean("True"))
+                        if ( ucbEnforceDefaultPasswordListTemplate == true | ucbEnforcePasswordListPermissionSettings == true)
                         {
                             DisableWizardDiv.Visible = false;
                         }
@@ -718,7 +718,7 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page
                     }
                     else
                     {
-                        if (ucbEnforcePrivateDefaultPasswordListTemplate == Convert.ToBoolean("True"))
+                        if (ucbEnforcePrivateDefaultPasswordListTemplate == true)
                         {
                             DisableWizardDiv.Visible = false;
                         }
