@@ -16,8 +16,7 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
     {
         // Copy Entries - CopyPasswordList
 
-        DataTable dtAllPasswordLists = new DataTable();
-        dtAllPasswordLists = Passwordstate.PasswordList.GetBasicPasswordListInformation();
+        DataTable dtAllPasswordLists = Passwordstate.PasswordList.GetBasicPasswordListInformation();
 
         var i = 1;
         foreach (DataRow myRow in dtAllPasswordLists.Rows)
